@@ -1,0 +1,10 @@
+#nullable disable
+
+namespace Welderia.EntityFramework.ZalradorServices;
+
+public class FormCategories
+{
+    public int CategoryId { get; set; }
+
+    public string CategoryName { get; set; }
+}

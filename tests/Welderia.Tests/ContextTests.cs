@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using Welderia.EntityFramework.PelneriaCars;
 using Welderia.EntityFramework.UCAV;
+using Welderia.EntityFramework.ZalradorServices;
 using Welderia.Stubs;
 using Xunit;
 
@@ -59,6 +60,27 @@ namespace Welderia.Tests
                 var price = db.VVehiclesPriceLog.Single();
                 Assert.Equal(1001, price.Uid);
                 Assert.Equal(9500.0, price.SalesPriceAfter);
+            }
+        }
+
+        [Fact]
+        public void ZalradorServicesContext_StoresAndReadsLeadsMailsAndSitemaps()
+        {
+            var options = SqlServerStandIn.Options<ZalradorServicesContext>();
+            using (var db = new ZalradorServicesContext(options))
+            {
+                db.Database.EnsureCreated();
+                db.FormLeads.Add(new FormLeads { Iddealer = 7, CategoryId = 1, RequestDate = DateTime.Now, Sender = "web", ContentData = "{}" });
+                db.AngeliaMails.Add(new AngeliaMails { Iddealer = "7", MailTo = "sales@dealer7.example", MailSubject = "New lead", InsertDate = DateTime.Now });
+                db.Sitemaps.Add(new Sitemaps { CodConc = 7, Sitemap = "<urlset/>", LastUpdate = DateTime.Now });
+                db.SaveChanges();
+            }
+
+            using (var db = new ZalradorServicesContext(options))
+            {
+                Assert.Equal("web", db.FormLeads.Single().Sender);
+                Assert.Equal("New lead", db.AngeliaMails.Single().MailSubject);
+                Assert.Equal("<urlset/>", db.Sitemaps.Find(7).Sitemap);
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Net;
+using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Welderia.EntityFramework;
 using Welderia.EntityFramework.PelneriaCars;
@@ -48,6 +49,14 @@ namespace Welderia.Tests
 
             response.SetKo(thrown, HttpStatusCode.NotFound);
             Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
+        }
+
+        [Fact]
+        public void Options_HandsTheSettingsOverAsIOptions()
+        {
+            var settings = new DealerConfiguration { UserName = "mail7" };
+            IOptions<DealerConfiguration> options = new Options<DealerConfiguration>(settings);
+            Assert.Same(settings, options.Value);
         }
     }
 }
